@@ -1,0 +1,12 @@
+# Runs the menu clicking a button and checks what it asked of the stand-in engine.
+p=0 f=0
+t() {
+	out=$(dotnet run -- "$1" | grep '^[a-z]' | tr '\n' '|')
+	[[ $out == $2 ]] && ((++p)) || { ((++f)); echo "FAIL $1: $out"; }
+}
+drawn='texture*|label Sample Studio*|'
+t "START GAME" "sound|level Demo|$drawn"
+t WEBSITE "sound|url https://www.studio.example/?ref_type=bookmark|$drawn"
+t "" "texture Rect { x = 178,*width = 924,*|label*"
+echo "$p passed, $f failed"
+((!f))
