@@ -1,21 +1,17 @@
-// Stand-in for Unity: it draws and plays nothing, and prints what the game asks of it.
+// Stand-in for Unity: does nothing but print what the game asks of it.
 using static System.Console;
 namespace UnityEngine;
-
 public class MonoBehaviour {}
 public class Texture2D {}
 public class AudioClip {}
 public class GUISkin { public GUIStyle label = new(); public static implicit operator bool(GUISkin s) => s != null; }
 public class GUIStyle { public int fontSize; public TextAnchor alignment; }
 public enum TextAnchor { MiddleCenter }
-record struct Rect(float x, float y, float width, float height);
-struct Vector3 { public static Vector3 zero; }
-class Screen { public static bool lockCursor; public static int width = 1280, height = 720; }
+record struct Rect(int x, int y, int width, int height);
+struct Vector3 { public static Vector3 zero => new(); }
+class Screen { public static bool lockCursor; public const int width = 1280, height = 720; }
 class AudioSource { public static void PlayClipAtPoint(AudioClip c, Vector3 p) => WriteLine("sound"); }
-class Application {
-	public static void LoadLevel(string s) => WriteLine("level " + s);
-	public static void OpenURL(string s) => WriteLine("url " + s);
-}
+class Application { public static void LoadLevel(string s) => WriteLine("level " + s); public static void OpenURL(string s) => WriteLine("url " + s); }
 class GUI {
 	public static GUISkin skin = new();
 	public static string click;
