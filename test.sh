@@ -1,4 +1,4 @@
-# Runs the menu clicking a button and checks what it asked of the stand-in engine.
+# Clicks each menu button; checks what it asked of the engine.
 p=0 f=0
 t() {
 	out=$(dotnet run -- "$1" | grep '^[a-z]' | tr '\n' '|')
@@ -7,6 +7,6 @@ t() {
 drawn='texture*|label Sample Studio*|'
 t "START GAME" "sound|level Demo|$drawn"
 t WEBSITE "sound|url https://www.studio.example/?ref_type=bookmark|$drawn"
-t "" "texture Rect { x = 178,*width = 924,*|label*"
+NO_SKIN=1 t "" "texture Rect { x = 178,*width = 924,*|label*"
 echo "$p passed, $f failed"
 ((!f))

@@ -16,8 +16,8 @@ public class MenuUI : MonoBehaviour {
 		
 		if (skin) GUI.skin = skin;
 		
-		skin.label.fontSize = 25;
-		skin.label.alignment = TextAnchor.MiddleCenter;
+		GUI.skin.label.fontSize = 25;
+		GUI.skin.label.alignment = TextAnchor.MiddleCenter;
 		
 		if (GUI.Button(new Rect(Screen.width/2-150,Screen.height/2+100,300,40),"START GAME"))
 		{
@@ -33,7 +33,7 @@ public class MenuUI : MonoBehaviour {
 		
 		// Offsets are half the size: 462 of 924 centres the logo horizontally.
 		GUI.DrawTexture(new Rect(Screen.width/2-462,Screen.height/2-200,924,250),logoGame);
-		skin.label.fontSize = 14;
+		GUI.skin.label.fontSize = 14;
 		GUI.Label(new Rect(Screen.width/2-250,Screen.height-55,500,50),"Sample Studio");
 	}
 	
